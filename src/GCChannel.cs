@@ -10,6 +10,12 @@ public unsafe class GCChannel : IChannel, IDisposable
     private StripeID* channelID;
     private InTrackSong* songParent;
 
+    public GCChannel(StripeID* id, InTrackSong* song)
+    {
+        channelID = id;
+        songParent = song;
+    }
+
     private void FinalizeNative()
     {
         Native.Delete(channelID);

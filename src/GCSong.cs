@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using syleNex;
 using syleNexDotNet;
 
@@ -22,10 +23,33 @@ public unsafe partial class GCSong : ISong
         return (IChannel)GetChannels(MStripeID.StripeMode.STRIPE_NORMAL)[track];
     }
 
+    /// <summary>
+    /// One new channel for each of the native song's channels of that mode, in order.
+    /// </summary>
+    public virtual ArrayList GetChannels(MStripeID.StripeMode mode)
+    {
+        ArrayList channels = new ArrayList();
+        Int32 count = Native.GetChannelCount(theSong, (StripeMode)mode);
+        for (Int32 order = 0; order < count; order++)
+        {
+            StripeID* id = (StripeID*)Native.New(sizeof(StripeID));
+            Native.ConstructStripeID(id, (StripeMode)mode, order);
+            channels.Add(new GCChannel(id, theSong));
+        }
+        return channels;
+    }
+
     public virtual void AddAudioTrack(System.String waveFile)
     {
         // Places the track at time zero.
         AddAudioTrack(waveFile, new GCTimeUnit());
+    }
+    /// <summary>
+    /// The native song adds the file as a new normal channel.
+    /// </summary>
+    public virtual void AddAudioTrack(System.String waveFile, ITimeUnit time)
+    {
+        Native.AddAudioTrack(theSong, waveFile, time.Time);
     }
     public virtual void AddChannel(IChannel ch)
     {

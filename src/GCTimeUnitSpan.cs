@@ -6,6 +6,20 @@ public unsafe partial class GCTimeUnitSpan : ITimeUnitSpan, IDisposable
     private TimeUnitSpan* wrapped;
 
     /// <summary>
+    /// An empty span at time zero.
+    /// </summary>
+    public GCTimeUnitSpan()
+    {
+        wrapped = (TimeUnitSpan*)Native.New(sizeof(TimeUnitSpan));
+        Native.SetSpan(wrapped, 0L, 0L);
+    }
+    public GCTimeUnitSpan(ITimeUnit a, ITimeUnit b)
+    {
+        wrapped = (TimeUnitSpan*)Native.New(sizeof(TimeUnitSpan));
+        Native.SetSpan(wrapped, a.Time, b.Time);
+    }
+
+    /// <summary>
     /// The pointer stays owned by this wrapper; callers must not free it.
     /// </summary>
     public TimeUnitSpan* GetTimeUnitSpan()
@@ -17,6 +31,16 @@ public unsafe partial class GCTimeUnitSpan : ITimeUnitSpan, IDisposable
     {
         // The pointer is cast to its base type because the emptiness test takes the base.
         return Native.IsSpanEmpty((TimeUnitSpanBase*)wrapped);
+    }
+    /// <summary>
+    /// Frees the native span only on an explicit Dispose.
+    /// </summary>
+    protected virtual void Dispose(Boolean disposing)
+    {
+        if (disposing)
+        {
+            Native.Delete(wrapped);
+        }
     }
     public void Dispose()
     {

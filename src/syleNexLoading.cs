@@ -18,4 +18,8 @@ public unsafe partial class syleNexLoading : InTrackLoading
     {
         LoadSong(song, false);
     }
+    public virtual void LoadSong(System.String song, Boolean flag)
+    {
+        Native.LoadSong(nativeContext, song, flag);
+    }
 }

@@ -1,0 +1,8 @@
+using System;
+
+namespace syleNexDotNet
+{
+    public interface ISongLock : IDisposable
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace syleNexDotNet
+{
+    public interface ITimeUnit
+    {
+        long Time { get; set; }
+    }
+}

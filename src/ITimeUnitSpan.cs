@@ -1,0 +1,9 @@
+using System;
+
+namespace syleNexDotNet
+{
+    public interface ITimeUnitSpan
+    {
+        Boolean IsEmpty();
+    }
+}

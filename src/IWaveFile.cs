@@ -1,0 +1,9 @@
+using System;
+
+namespace syleNexDotNet
+{
+    public interface IWaveFile
+    {
+        String FileName { get; set; }
+    }
+}

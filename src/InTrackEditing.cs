@@ -1,0 +1,6 @@
+namespace syleNexDotNet
+{
+    public interface InTrackEditing
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace syleNexDotNet
+{
+    public interface InTrackFactory
+    {
+        IWaveFile GetWaveFile(String fileName);
+        ITimeUnit TimeUnit();
+        ITimeUnitSpan TimeUnitSpan();
+        ITimeUnitSpan TimeUnitSpan(ITimeUnit a, ITimeUnit b);
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the native host engine, which is not part of this project.
+
+public struct TimeUnitSpan
+{
+    public TimeUnitSpanBase bounds;
+}

@@ -1,0 +1,7 @@
+// Stand-in for the native host engine, which is not part of this project.
+
+public struct TimeUnitSpanBase
+{
+    public TimeUnit start;
+    public TimeUnit end;
+}

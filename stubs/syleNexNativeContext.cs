@@ -1,0 +1,8 @@
+// Stand-in for the native host engine, which is not part of this project.
+
+namespace syleNex
+{
+    public struct syleNexNativeContext
+    {
+    }
+}
