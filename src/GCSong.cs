@@ -56,4 +56,16 @@ public unsafe partial class GCSong : ISong
         // Channels cannot be added directly; this always throws.
         throw new InvalidOperationException();
     }
+
+    /// <summary>
+    /// Each lock is held on the native song until it is disposed.
+    /// </summary>
+    public virtual ISongLock ReadLock()
+    {
+        return new ReadSongLock(&theSong->songLock);
+    }
+    public virtual ISongLock WriteLock()
+    {
+        return new WriteSongLock(&theSong->songLock);
+    }
 }

@@ -10,5 +10,7 @@ namespace syleNexDotNet
         void AddAudioTrack(String waveFile);
         void AddAudioTrack(String waveFile, ITimeUnit time);
         void AddChannel(IChannel ch);
+        ISongLock ReadLock();
+        ISongLock WriteLock();
     }
 }

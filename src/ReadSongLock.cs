@@ -6,6 +6,12 @@ internal unsafe class ReadSongLock : ISongLock
 {
 	private ReadWriteLockWordTearing* underLying_;
 
+    public ReadSongLock(ReadWriteLockWordTearing* underLying)
+    {
+        underLying_ = underLying;
+        Native.AcquireReadLock(underLying_);
+    }
+
 	private void FinalizeNative()
     {
         // Disposing releases the read lock taken on the song.

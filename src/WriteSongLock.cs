@@ -6,6 +6,12 @@ internal unsafe class WriteSongLock : ISongLock
 {
 	private ReadWriteLockWordTearing* underLying_;
 
+    public WriteSongLock(ReadWriteLockWordTearing* underLying)
+    {
+        underLying_ = underLying;
+        Native.AcquireWriteLock(underLying_);
+    }
+
 	private void FinalizeNative()
     {
         // Disposing releases the write lock taken on the song.

@@ -1,6 +1,7 @@
 // Stand-in for the native host engine, which is not part of this project.
 
 using System;
+using syleNex.Sync;
 
 namespace syleNex
 {
@@ -10,5 +11,6 @@ namespace syleNex
         /// Indexed by StripeMode.
         /// </summary>
         public fixed Int32 channelCount[2];
+        public ReadWriteLockWordTearing songLock;
     }
 }

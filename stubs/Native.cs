@@ -77,6 +77,27 @@ public static unsafe class Native
         LoadedFlag = flag;
     }
 
+    /// <summary>
+    /// Readers share the lock and wait while a writer holds it.
+    /// </summary>
+    public static void AcquireReadLock(ReadWriteLockWordTearing* l)
+    {
+        Int32 word;
+        while ((word = Volatile.Read(ref l->word)) < 0 || Interlocked.CompareExchange(ref l->word, word + 1, word) != word)
+        {
+            Thread.Yield();
+        }
+    }
+    /// <summary>
+    /// A writer waits until the lock is free, then keeps out everyone else.
+    /// </summary>
+    public static void AcquireWriteLock(ReadWriteLockWordTearing* l)
+    {
+        while (Interlocked.CompareExchange(ref l->word, -1, 0) != 0)
+        {
+            Thread.Yield();
+        }
+    }
     public static void ReleaseReadLock(ReadWriteLockWordTearing* l)
     {
         Interlocked.Decrement(ref l->word);

@@ -118,6 +118,23 @@ public unsafe class syleNexTests
     }
 
     [Fact]
+    public void SongLocksAreHeldUntilDisposed()
+    {
+        InTrackSong native = new InTrackSong();
+        ISong song = new GCSong(&native);
+        using (song.ReadLock())
+        {
+            Assert.Equal(1, native.songLock.word);
+        }
+        Assert.Equal(0, native.songLock.word);
+        using (song.WriteLock())
+        {
+            Assert.Equal(-1, native.songLock.word);
+        }
+        Assert.Equal(0, native.songLock.word);
+    }
+
+    [Fact]
     public void GetChannelIdFillsTheCallersStripeID()
     {
         StripeID id = new StripeID { mode = StripeMode.STRIPE_AUX, order = 5 };
