@@ -4,7 +4,7 @@ using syleNexDotNet;
 using Xunit;
 
 /// <summary>
-/// Each test starts as the host does: a native context, a syleNexManagedContext over it, Init.
+/// Start() does the host's part: a native context, a syleNexManagedContext over it, Init.
 /// </summary>
 public unsafe class syleNexTests
 {
