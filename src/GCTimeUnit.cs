@@ -12,7 +12,7 @@ public unsafe class GCTimeUnit : ITimeUnit, IDisposable
     /// </summary>
     public GCTimeUnit(TimeUnit* tt)
     {
-        TimeUnit* memory = (TimeUnit*)Native.New(16);
+        TimeUnit* memory = (TimeUnit*)Native.New(sizeof(TimeUnit));
         bool constructed = false;
         try
         {
@@ -34,7 +34,7 @@ public unsafe class GCTimeUnit : ITimeUnit, IDisposable
     /// </summary>
     public GCTimeUnit(TimeUnit tt)
     {
-        TimeUnit* memory = (TimeUnit*)Native.New(16);
+        TimeUnit* memory = (TimeUnit*)Native.New(sizeof(TimeUnit));
         bool constructed = false;
         try
         {
@@ -54,7 +54,7 @@ public unsafe class GCTimeUnit : ITimeUnit, IDisposable
     /// </summary>
     public GCTimeUnit()
     {
-        TimeUnit* memory = (TimeUnit*)Native.New(16);
+        TimeUnit* memory = (TimeUnit*)Native.New(sizeof(TimeUnit));
         bool constructed = false;
         try
         {
