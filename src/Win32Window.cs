@@ -17,7 +17,7 @@ internal unsafe class Win32Window : IWin32Window
         get
         {
             // The pointer is passed through unchanged; this object never frees it.
-            return (IntPtr)(void*)hwnd_;
+            return (IntPtr)hwnd_;
         }
     }
 }
