@@ -8,10 +8,10 @@ public unsafe class GCMIDITrackItem : ITrackItem
     private StripeMode stripeMode_;
     private int stripeOrder_;
 
-    public StripeID* GetChannelId(StripeID* a)
+    public StripeID* GetChannelId(StripeID* id)
     {
-        Native.ConstructStripeID(a, stripeMode_, stripeOrder_);
-        return (a);
+        Native.ConstructStripeID(id, stripeMode_, stripeOrder_);
+        return id;
     }
     /// <summary>
     /// Offset, Length and Indent setters ignore their values.

@@ -11,9 +11,9 @@ internal unsafe class GCTrackItem : ITrackItem
     /// <summary>
     /// Fills the caller's buffer in place and returns that same pointer.
     /// </summary>
-    public StripeID* GetChannelId(StripeID* a)
+    public StripeID* GetChannelId(StripeID* id)
     {
-        Native.ConstructStripeID(a, stripeMode_, stripeOrder_);
-        return (a);
+        Native.ConstructStripeID(id, stripeMode_, stripeOrder_);
+        return id;
     }
 }
