@@ -4,18 +4,18 @@ using syleNex.Sync;
 
 internal unsafe class ReadSongLock : ISongLock
 {
-	private ReadWriteLockWordTearing* underLying_;
+	private ReadWriteLockWordTearing* underlying_;
 
-    public ReadSongLock(ReadWriteLockWordTearing* underLying)
+    public ReadSongLock(ReadWriteLockWordTearing* underlying)
     {
-        underLying_ = underLying;
-        Native.AcquireReadLock(underLying_);
+        underlying_ = underlying;
+        Native.AcquireReadLock(underlying_);
     }
 
 	private void FinalizeNative()
     {
         // Disposing releases the read lock taken on the song.
-        Native.ReleaseReadLock(underLying_);
+        Native.ReleaseReadLock(underlying_);
     }
 
     protected virtual void Dispose(Boolean disposing)
@@ -23,7 +23,7 @@ internal unsafe class ReadSongLock : ISongLock
         if (disposing)
         {
             // Releases only on an explicit Dispose, so an undisposed lock stays held.
-            Native.ReleaseReadLock(underLying_);
+            Native.ReleaseReadLock(underlying_);
         }
     }
     public void Dispose()

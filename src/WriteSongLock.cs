@@ -4,18 +4,18 @@ using syleNex.Sync;
 
 internal unsafe class WriteSongLock : ISongLock
 {
-	private ReadWriteLockWordTearing* underLying_;
+	private ReadWriteLockWordTearing* underlying_;
 
-    public WriteSongLock(ReadWriteLockWordTearing* underLying)
+    public WriteSongLock(ReadWriteLockWordTearing* underlying)
     {
-        underLying_ = underLying;
-        Native.AcquireWriteLock(underLying_);
+        underlying_ = underlying;
+        Native.AcquireWriteLock(underlying_);
     }
 
 	private void FinalizeNative()
     {
         // Disposing releases the write lock taken on the song.
-        Native.ReleaseWriteLock(underLying_);
+        Native.ReleaseWriteLock(underlying_);
     }
 
     protected virtual void Dispose(Boolean disposing)
@@ -23,7 +23,7 @@ internal unsafe class WriteSongLock : ISongLock
         if (disposing)
         {
             // Releases only on an explicit Dispose, so an undisposed lock stays held.
-            Native.ReleaseWriteLock(underLying_);
+            Native.ReleaseWriteLock(underlying_);
         }
     }
     public void Dispose()
