@@ -13,10 +13,10 @@ public unsafe partial class GCTimeUnitSpan : ITimeUnitSpan, IDisposable
         wrapped = (TimeUnitSpan*)Native.New(sizeof(TimeUnitSpan));
         Native.SetSpan(wrapped, 0L, 0L);
     }
-    public GCTimeUnitSpan(ITimeUnit a, ITimeUnit b)
+    public GCTimeUnitSpan(ITimeUnit start, ITimeUnit end)
     {
         wrapped = (TimeUnitSpan*)Native.New(sizeof(TimeUnitSpan));
-        Native.SetSpan(wrapped, a.Time, b.Time);
+        Native.SetSpan(wrapped, start.Time, end.Time);
     }
 
     /// <summary>

@@ -7,6 +7,6 @@ namespace syleNexDotNet
         IWaveFile GetWaveFile(String fileName);
         ITimeUnit TimeUnit();
         ITimeUnitSpan TimeUnitSpan();
-        ITimeUnitSpan TimeUnitSpan(ITimeUnit a, ITimeUnit b);
+        ITimeUnitSpan TimeUnitSpan(ITimeUnit start, ITimeUnit end);
     }
 }

@@ -34,8 +34,8 @@ public unsafe class syleNexFactory : InTrackFactory
     /// <summary>
     /// Builds a span from the two given time units.
     /// </summary>
-    public virtual ITimeUnitSpan TimeUnitSpan(ITimeUnit a, ITimeUnit b)
+    public virtual ITimeUnitSpan TimeUnitSpan(ITimeUnit start, ITimeUnit end)
     {
-        return new GCTimeUnitSpan(a, b);
+        return new GCTimeUnitSpan(start, end);
     }
 }
