@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-
-// Managed counterpart
 internal unsafe class Win32Window : IWin32Window
 {
     private HWND__* hwnd_;
